@@ -55,8 +55,9 @@ sealed class Session
                 Send(w.ToArray());
             }
         }
-        catch (IOException)
+        catch (Exception)
         {
+            // A broken or malformed connection ends its own session only.
         }
         finally
         {

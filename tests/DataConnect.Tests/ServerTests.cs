@@ -101,6 +101,9 @@ namespace DataConnect.Tests
                 Assert.Equal(0, dc.ExecuteStoredProcedure("NoSuchProcedure", new List<DbParameter>(), ref output));
                 Assert.Equal("unchanged", output);
             }
+            DbConnect oleDb = Open("OleDb");
+            Assert.Throws<NotSupportedException>(() => oleDb.ExistStoredProcedure("GetNextSolutionId"));
+            Assert.Throws<NotSupportedException>(() => oleDb.GetNextSolutionId());
         }
 
         [Fact]
