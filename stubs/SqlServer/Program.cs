@@ -29,14 +29,13 @@ static class Program
     }
 
     /// <summary>
-    /// Answers a discovery request (CLNT_BCAST_EX 0x02, CLNT_UCAST_EX 0x03, or CLNT_UCAST_INST
-    /// 0x04 naming this instance) with SVR_RESP: this server's name, instance, version and port.
+    /// Answers a discovery request (CLNT_BCAST_EX 0x02 or CLNT_UCAST_EX 0x03) with SVR_RESP:
+    /// this server's name, instance, version and port.
     /// </summary>
     static void AnswerDiscovery(int port)
     {
-        const string instance = "STANDIN";
         byte[] text = Encoding.ASCII.GetBytes(
-            $"ServerName;{Environment.MachineName};InstanceName;{instance};IsClustered;No;Version;15.0.2000.5;tcp;{port};;");
+            $"ServerName;{Environment.MachineName};InstanceName;STANDIN;IsClustered;No;Version;15.0.2000.5;tcp;{port};;");
         byte[] answer = new byte[3 + text.Length];
         answer[0] = 0x05;
         answer[1] = (byte)text.Length;
@@ -49,9 +48,7 @@ static class Program
             {
                 IPEndPoint from = null;
                 byte[] request = udp.Receive(ref from);
-                bool asked = request.Length > 0 && (request[0] is 0x02 or 0x03
-                    || request[0] == 0x04 && Encoding.ASCII.GetString(request, 1, request.Length - 1).TrimEnd('\0').Equals(instance, StringComparison.OrdinalIgnoreCase));
-                if (asked)
+                if (request.Length > 0 && request[0] is 0x02 or 0x03)
                     udp.Send(answer, answer.Length, from);
             }
         }

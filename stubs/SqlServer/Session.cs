@@ -278,7 +278,7 @@ sealed class Session
                 int column = i;
                 int scale = size.Groups[2].Success ? int.Parse(size.Groups[2].Value)
                     : rows.Select(r => r[column] is decimal d ? d.Scale : 0).DefaultIfEmpty(0).Max();
-                tds = new TdsType { Code = TdsType.NumericN, MaxLength = 17, Precision = 38, Scale = (byte)scale };
+                tds = new TdsType { Code = TdsType.NumericN, MaxLength = 17, Scale = (byte)scale };
             }
             else
                 tds = TdsType.NVarCharOf(size.Success && type == typeof(string) ? int.Parse(size.Groups[1].Value) : 0);
@@ -331,9 +331,6 @@ sealed class Session
             r.U32();                                                          // user type
             r.U16();                                                          // flags
             TdsType type = r.ReadType();
-            if (type.Code is TdsType.Text or TdsType.NText or TdsType.Image)
-                for (int parts = r.U8(); parts > 0; parts--)
-                    r.UsVarChar();                                            // table name
             columns.Add(new Column(r.BVarChar(), type));
         }
         string names = string.Join(", ", columns.Select(c => "\"" + c.Name.Replace("\"", "\"\"") + "\""));
@@ -357,7 +354,7 @@ sealed class Session
 
     static object ToPostgres(object value)
     {
-        return value switch { null => DBNull.Value, byte b => (short)b, _ => value };
+        return value ?? DBNull.Value;
     }
 
     /// <summary>

@@ -10,20 +10,18 @@ namespace SqlServerStandIn;
 /// <summary>A TDS type as it stands in COLMETADATA, an RPC parameter or a RETURNVALUE.</summary>
 sealed class TdsType
 {
+    // The types that the stand-in writes, and that SqlClient sends for DataConnect's parameters
+    // (NewDbParameter's SqlDbTypes) and bulk-load rows.
     public const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, MoneyN = 0x6E, DateTimeN = 0x6F,
-        Guid = 0x24, DecimalN = 0x6A, NumericN = 0x6C, DateN = 0x28, TimeN = 0x29,
-        DateTime2N = 0x2A, DateTimeOffsetN = 0x2B, BigVarChar = 0xA7, BigChar = 0xAF,
-        NVarChar = 0xE7, NChar = 0xEF, BigVarBinary = 0xA5, BigBinary = 0xAD, Text = 0x23,
-        NText = 0x63, Image = 0x22;
+        DecimalN = 0x6A, NumericN = 0x6C, DateTime2N = 0x2A, NVarChar = 0xE7;
 
     public byte Code;
     public int MaxLength;
-    public byte Precision;
     public byte Scale;
 
     public bool IsPlp
     {
-        get { return MaxLength == 0xFFFF && Code is BigVarChar or BigChar or NVarChar or NChar or BigVarBinary or BigBinary; }
+        get { return Code == NVarChar && MaxLength == 0xFFFF; }
     }
 
     public static TdsType Int(int length) { return new TdsType { Code = IntN, MaxLength = length }; }
@@ -55,7 +53,6 @@ sealed class TdsReader
     public byte[] Bytes(int n) { byte[] v = data.AsSpan(pos, n).ToArray(); pos += n; return v; }
     public string Chars(int n) { return Encoding.Unicode.GetString(Bytes(n * 2)); }
     public string BVarChar() { return Chars(U8()); }
-    public string UsVarChar() { return Chars(U16()); }
 
     ulong UIntN(int n)
     {
@@ -70,26 +67,14 @@ sealed class TdsReader
         TdsType t = new TdsType { Code = U8() };
         switch (t.Code)
         {
-            case 0x30: case 0x32: t.MaxLength = 1; break;                   // tinyint, bit
-            case 0x34: t.MaxLength = 2; break;                               // smallint
-            case 0x38: case 0x3B: case 0x7A: case 0x3A: t.MaxLength = 4; break;
-            case 0x7F: case 0x3E: case 0x3C: case 0x3D: t.MaxLength = 8; break;
-            case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.MoneyN:
-            case TdsType.DateTimeN: case TdsType.Guid:
+            case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.MoneyN: case TdsType.DateTimeN:
                 t.MaxLength = U8(); break;
             case TdsType.DecimalN: case TdsType.NumericN:
-                t.MaxLength = U8(); t.Precision = U8(); t.Scale = U8(); break;
-            case TdsType.DateN: t.MaxLength = 3; break;
-            case TdsType.TimeN: case TdsType.DateTime2N: case TdsType.DateTimeOffsetN:
+                t.MaxLength = U8(); U8(); t.Scale = U8(); break;    // precision
+            case TdsType.DateTime2N:
                 t.Scale = U8(); break;
-            case TdsType.BigVarChar: case TdsType.BigChar: case TdsType.NVarChar: case TdsType.NChar:
+            case TdsType.NVarChar:
                 t.MaxLength = U16(); Bytes(5); break;                        // collation
-            case TdsType.BigVarBinary: case TdsType.BigBinary:
-                t.MaxLength = U16(); break;
-            case TdsType.Text: case TdsType.NText:
-                t.MaxLength = (int)U32(); Bytes(5); break;
-            case TdsType.Image:
-                t.MaxLength = (int)U32(); break;
             default:
                 throw new NotSupportedException($"TDS type 0x{t.Code:X2} is not served by the stand-in");
         }
@@ -99,79 +84,27 @@ sealed class TdsReader
     /// <summary>Reads a value of type t as an RPC parameter or a bulk-load row holds it; null for NULL.</summary>
     public object ReadValue(TdsType t)
     {
+        if (t.IsPlp)
+        {
+            if (U64() == ulong.MaxValue)
+                return null;
+            MemoryStream chunks = new MemoryStream();
+            for (uint chunk = U32(); chunk != 0; chunk = U32())
+                chunks.Write(Bytes((int)chunk));
+            return Encoding.Unicode.GetString(chunks.ToArray());
+        }
+        if (t.Code == TdsType.NVarChar)
+        {
+            int byteCount = U16();
+            return byteCount == 0xFFFF ? null : Encoding.Unicode.GetString(Bytes(byteCount));
+        }
+        int length = U8();
+        if (length == 0)
+            return null;
         switch (t.Code)
         {
-            case 0x30: return U8();
-            case 0x32: return U8() != 0;
-            case 0x34: return (short)U16();
-            case 0x38: return (int)U32();
-            case 0x7F: return (long)U64();
-            case 0x3B: return (double)BitConverter.Int32BitsToSingle((int)U32());
-            case 0x3E: return BitConverter.Int64BitsToDouble((long)U64());
-            case 0x3C: case 0x7A: return Fixed(TdsType.MoneyN, t.MaxLength);
-            case 0x3D: case 0x3A: return Fixed(TdsType.DateTimeN, t.MaxLength);
-            case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.MoneyN:
-            case TdsType.DateTimeN: case TdsType.Guid:
-            {
-                int length = U8();
-                return length == 0 ? null : Fixed(t.Code, length);
-            }
-            case TdsType.DecimalN: case TdsType.NumericN:
-            {
-                int length = U8();
-                if (length == 0)
-                    return null;
-                bool positive = U8() == 1;
-                byte[] magnitude = Bytes(length - 1);
-                Array.Resize(ref magnitude, 16);
-                return new decimal(BitConverter.ToInt32(magnitude, 0), BitConverter.ToInt32(magnitude, 4),
-                    BitConverter.ToInt32(magnitude, 8), !positive, t.Scale);
-            }
-            case TdsType.DateN:
-                return U8() == 0 ? null : DateTime.MinValue.AddDays(UIntN(3));
-            case TdsType.TimeN:
-            {
-                int length = U8();
-                return length == 0 ? null : new TimeSpan(Ticks(UIntN(length), t.Scale));
-            }
-            case TdsType.DateTime2N: case TdsType.DateTimeOffsetN:
-            {
-                int length = U8();
-                if (length == 0)
-                    return null;
-                int timeLength = length - (t.Code == TdsType.DateTime2N ? 3 : 5);
-                long ticks = Ticks(UIntN(timeLength), t.Scale);
-                DateTime value = DateTime.MinValue.AddDays(UIntN(3)).AddTicks(ticks);
-                if (t.Code == TdsType.DateTime2N)
-                    return value;
-                return new DateTimeOffset(value, TimeSpan.Zero).ToOffset(TimeSpan.FromMinutes((short)U16()));
-            }
-            case TdsType.Text: case TdsType.NText: case TdsType.Image:
-            {
-                uint length = U32();
-                return length == uint.MaxValue ? null : Decode(t, Bytes((int)length));
-            }
-            default:
-            {
-                if (t.IsPlp)
-                    return Decode(t, Plp());
-                int length = U16();
-                return length == 0xFFFF ? null : Decode(t, Bytes(length));
-            }
-        }
-    }
-
-    static long Ticks(ulong units, int scale)
-    {
-        return (long)units * (long)Math.Pow(10, 7 - scale);
-    }
-
-    object Fixed(byte code, int length)
-    {
-        switch (code)
-        {
             case TdsType.IntN:
-                return length switch { 1 => U8(), 2 => (short)U16(), 4 => (int)U32(), _ => (object)(long)U64() };
+                return length switch { 2 => (short)U16(), 4 => (int)U32(), _ => (object)(long)U64() };
             case TdsType.BitN:
                 return U8() != 0;
             case TdsType.FltN:
@@ -186,33 +119,19 @@ sealed class TdsReader
                     return new DateTime(1900, 1, 1).AddDays(U16()).AddMinutes(U16());
                 int days = (int)U32();
                 return new DateTime(1900, 1, 1).AddDays(days).AddTicks(U32() * 100000L / 3);
-            default:
-                return new Guid(Bytes(16));
-        }
-    }
-
-    byte[] Plp()
-    {
-        if (U64() == ulong.MaxValue)
-            return null;
-        MemoryStream chunks = new MemoryStream();
-        for (uint length = U32(); length != 0; length = U32())
-            chunks.Write(Bytes((int)length));
-        return chunks.ToArray();
-    }
-
-    static object Decode(TdsType t, byte[] bytes)
-    {
-        if (bytes == null)
-            return null;
-        switch (t.Code)
-        {
-            case TdsType.NVarChar: case TdsType.NChar: case TdsType.NText:
-                return Encoding.Unicode.GetString(bytes);
-            case TdsType.BigVarChar: case TdsType.BigChar: case TdsType.Text:
-                return Encoding.Latin1.GetString(bytes);
-            default:
-                return bytes;
+            case TdsType.DateTime2N:
+            {
+                long ticks = (long)UIntN(length - 3) * (long)Math.Pow(10, 7 - t.Scale);
+                return DateTime.MinValue.AddDays(UIntN(3)).AddTicks(ticks);
+            }
+            default:                                                          // DecimalN, NumericN
+            {
+                bool positive = U8() == 1;
+                byte[] magnitude = Bytes(length - 1);
+                Array.Resize(ref magnitude, 16);
+                return new decimal(BitConverter.ToInt32(magnitude, 0), BitConverter.ToInt32(magnitude, 4),
+                    BitConverter.ToInt32(magnitude, 8), !positive, t.Scale);
+            }
         }
     }
 }

@@ -149,5 +149,16 @@ namespace DataConnect.Tests
             Assert.Equal(ConnectionState.Closed, oleDb.Connection.State);
             Assert.Null(oleDb.Message);
         }
+
+        [Fact]
+        public void AvailableServersListsTheStandIn()
+        {
+            DataTable servers = ((DbConnectSqlServer)DbConnectFactory.CreateDbConnect("SQL Server", "Pims")).AvailableServers();
+            Assert.Equal(new[] { "ServerName", "InstanceName", "IsClustered", "Version" },
+                servers.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Contains(servers.Rows.Cast<DataRow>(), r =>
+                string.Equals((string)r["ServerName"], Environment.MachineName.Split('.')[0], StringComparison.OrdinalIgnoreCase)
+                && (string)r["InstanceName"] == "STANDIN" && (string)r["IsClustered"] == "No" && (string)r["Version"] == "15.0.2000.5");
+        }
     }
 }
