@@ -34,7 +34,7 @@ namespace DataConnectExample
 
                 string modelPath = @"C:\Models\Example";
                 DataTable newest = dc.GetMaxSolnIdCaseId(modelPath);
-                Console.WriteLine($"Newest solution per case of {modelPath}: {(newest == null ? "query failed" : newest.Rows.Count + " row(s)")}");
+                Console.WriteLine($"Newest solution per case of {modelPath}: {(newest == null ? "query failed: " + dc.Message : newest.Rows.Count + " row(s)")}");
                 if (newest != null)
                     foreach (DataRow row in newest.Rows)
                         Console.WriteLine($"  case {row["CaseID"]}: solution {row["SolutionId"]}");

@@ -91,12 +91,13 @@ namespace DataConnect
             try
             {
                 da.Fill(ds);
-                // Only the first result set is returned. Any failure returns null, and the
-                // exception text is lost.
+                // Only the first result set is returned. Any failure returns null, with the
+                // exception text in Message.
                 return ds.Tables[0];
             }
-            catch
+            catch (Exception ex)
             {
+                Message = ex.Message;
                 return null;
             }
         }

@@ -262,8 +262,9 @@ namespace DataConnect
                 da.Fill(ds);
                 return ds.Tables[0];
             }
-            catch
+            catch (Exception ex)
             {
+                Message = ex.Message;
                 return null;
             }
         }
@@ -391,8 +392,7 @@ namespace DataConnect
             switch (dbType)
             {
                 case DbType.Binary:
-                    // DbType.Binary maps to Bit, not to a binary SQL type.
-                    sqlDbType = SqlDbType.Bit;
+                    sqlDbType = SqlDbType.VarBinary;
                     break;
                 case DbType.String:
                     sqlDbType = SqlDbType.NVarChar;

@@ -826,14 +826,14 @@ namespace DataConnect {
 		}
 
 		/// <summary>
-		/// No primary key. Date is the only non-text column. Both text columns are given length 8.
+		/// No primary key. Date is the only non-text column. Both text columns have no length limit.
 		/// </summary>
 		static DataTable TablePimsSqlLog {
 			get {
 				DataTable DT = new DataTable();
 				DT.Columns.Add("Date", typeof(DateTime));
-				DT.Columns.Add(colString("ErrorMessage", 8));
-				DT.Columns.Add(colString("SQLCommand", 8));
+				DT.Columns.Add(colString("ErrorMessage", -1));
+				DT.Columns.Add(colString("SQLCommand", -1));
 				return DT;
 			}
 		}

@@ -272,6 +272,8 @@ sealed class Session
                 tds = new TdsType { Code = TdsType.BitN, MaxLength = 1 };
             else if (type == typeof(DateTime))
                 tds = new TdsType { Code = TdsType.DateTime2N, Scale = 7 };
+            else if (type == typeof(byte[]))
+                tds = new TdsType { Code = TdsType.BigVarBinary, MaxLength = 0xFFFF };
             else if (type == typeof(decimal))
             {
                 // numeric without a declared scale takes the largest scale among its values.

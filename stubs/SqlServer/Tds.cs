@@ -13,7 +13,7 @@ sealed class TdsType
     // The types that the stand-in writes, and that SqlClient sends for DataConnect's parameters
     // (NewDbParameter's SqlDbTypes) and bulk-load rows.
     public const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, MoneyN = 0x6E, DateTimeN = 0x6F,
-        DecimalN = 0x6A, NumericN = 0x6C, DateTime2N = 0x2A, NVarChar = 0xE7;
+        DecimalN = 0x6A, NumericN = 0x6C, DateTime2N = 0x2A, NVarChar = 0xE7, BigVarBinary = 0xA5;
 
     public byte Code;
     public int MaxLength;
@@ -21,7 +21,7 @@ sealed class TdsType
 
     public bool IsPlp
     {
-        get { return Code == NVarChar && MaxLength == 0xFFFF; }
+        get { return (Code == NVarChar || Code == BigVarBinary) && MaxLength == 0xFFFF; }
     }
 
     public static TdsType Int(int length) { return new TdsType { Code = IntN, MaxLength = length }; }
@@ -75,6 +75,8 @@ sealed class TdsReader
                 t.Scale = U8(); break;
             case TdsType.NVarChar:
                 t.MaxLength = U16(); Bytes(5); break;                        // collation
+            case TdsType.BigVarBinary:
+                t.MaxLength = U16(); break;
             default:
                 throw new NotSupportedException($"TDS type 0x{t.Code:X2} is not served by the stand-in");
         }
@@ -91,12 +93,14 @@ sealed class TdsReader
             MemoryStream chunks = new MemoryStream();
             for (uint chunk = U32(); chunk != 0; chunk = U32())
                 chunks.Write(Bytes((int)chunk));
-            return Encoding.Unicode.GetString(chunks.ToArray());
+            return t.Code == TdsType.BigVarBinary ? chunks.ToArray() : Encoding.Unicode.GetString(chunks.ToArray());
         }
-        if (t.Code == TdsType.NVarChar)
+        if (t.Code == TdsType.NVarChar || t.Code == TdsType.BigVarBinary)
         {
             int byteCount = U16();
-            return byteCount == 0xFFFF ? null : Encoding.Unicode.GetString(Bytes(byteCount));
+            if (byteCount == 0xFFFF)
+                return null;
+            return t.Code == TdsType.BigVarBinary ? Bytes(byteCount) : Encoding.Unicode.GetString(Bytes(byteCount));
         }
         int length = U8();
         if (length == 0)
@@ -234,6 +238,7 @@ sealed class TdsWriter
             case TdsType.NumericN: U8(17); U8(38); U8(t.Scale); break;
             case TdsType.DateTime2N: U8(7); break;
             case TdsType.NVarChar: U16(t.MaxLength); Bytes(Collation); break;
+            case TdsType.BigVarBinary: U16(t.MaxLength); break;
             default: U8((byte)t.MaxLength); break;                     // IntN, FltN, BitN
         }
     }
@@ -293,8 +298,8 @@ sealed class TdsWriter
                         U8((byte)(days >> (8 * i)));
                 }
                 break;
-            default:                                                      // NVarChar
-                byte[] bytes = isNull ? null : Encoding.Unicode.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
+            default:                                                      // NVarChar, BigVarBinary
+                byte[] bytes = isNull ? null : v as byte[] ?? Encoding.Unicode.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
                 if (t.IsPlp)
                 {
                     if (isNull)

@@ -37,6 +37,9 @@ namespace DataConnect.Tests
             Assert.Equal(new[] { "SolutionID", "ModelID" }, Array.ConvertAll(model.PrimaryKey, c => c.ColumnName));
             Assert.Empty(model.Rows);
 
+            DataTable sqlLog = DbConnectFactory.CreateDbConnect("OleDb", "Pims").GetTable("PimsSqlLog");
+            sqlLog.Rows.Add(DateTime.Now, "Invalid object name 'PrCases'.", "select * from PrCases");
+
             DbConnect es = DbConnectFactory.CreateDbConnect("SQL Server", "PimsEs");
             DataTable cases = es.GetTable("PrCase");
             Assert.Equal("PrCase", cases.TableName);

@@ -134,6 +134,19 @@ namespace DataConnect.Tests
         }
 
         [Fact]
+        public void BinaryParameterCarriesItsBytes()
+        {
+            byte[] bytes = { 0, 1, 254, 255 };
+            using (DbConnectSqlServer dc = (DbConnectSqlServer)Open("SQL Server"))
+            using (SqlCommand command = new SqlCommand("select @b", dc.Connection))
+            {
+                command.Parameters.Add(dc.NewDbParameter("@b", DbType.Binary, bytes.Length, ParameterDirection.Input, bytes));
+                dc.Connection.Open();
+                Assert.Equal(bytes, command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void DisposeReleasesTheConnection()
         {
             DbConnectSqlServer sql = (DbConnectSqlServer)Open("SQL Server");
