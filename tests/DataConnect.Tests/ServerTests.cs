@@ -26,7 +26,7 @@ namespace DataConnect.Tests
         }
 
         /// <summary>Runs a statement whose values are @p0, @p1, ...</summary>
-        public static void Run(string sql, params object[] values)
+        internal static void Run(string sql, params object[] values)
         {
             using (DbConnectSqlServer dc = (DbConnectSqlServer)Open("SQL Server"))
             using (SqlCommand command = new SqlCommand(sql, dc.Connection))
